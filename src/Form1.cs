@@ -60,7 +60,7 @@ namespace Youtube_Downloader
                 {
                     // /k keeps the console open after the downloader ends; --playlist-end takes
                     // the parsed count, e.g. 5 gives videos 1 to 5.
-                    System.Diagnostics.Process.Start("cmd.exe","/kyoutube-dl -i "+" -x --audio-format mp3 --playlist-start 1 --playlist-end "+ anzahl + " -o "+ausgabe+" "+ url);
+                    System.Diagnostics.Process.Start("cmd.exe","/kyoutube-dl -i -x --audio-format mp3 --playlist-start 1 --playlist-end "+ anzahl + " -o "+ausgabe+" "+ url);
                 }
                 else
                 {
@@ -71,11 +71,11 @@ namespace Youtube_Downloader
             {
                 if (cbPlaylist.Checked)
                 {
-                    System.Diagnostics.Process.Start("cmd.exe", "/kyoutube-dl -i " +"--format mp4 --playlist-start 1 --playlist-end " + anzahl + " -o " + ausgabe + " " + url);
+                    System.Diagnostics.Process.Start("cmd.exe", "/kyoutube-dl -i --format mp4 --playlist-start 1 --playlist-end " + anzahl + " -o " + ausgabe + " " + url);
                 }
                 else
                 {
-                    System.Diagnostics.Process.Start("cmd.exe", "/kyoutube-dl "+"--format mp4 -o " + ausgabe + " " + url);
+                    System.Diagnostics.Process.Start("cmd.exe", "/kyoutube-dl --format mp4 -o " + ausgabe + " " + url);
 
                 }
             }
